@@ -156,75 +156,67 @@ namespace Kps.BilesikKutukServis {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
-    public partial class CstBilesikKutukServisAdresBilgisi {
+    public partial class BilesikKutukSorgulaKimlikNoSorguKriteri {
+        
+        private long kimlikNoField;
+        
+        private int dogumGunField;
+        
+        private int dogumAyField;
+        
+        private int dogumYilField;
+        
+        /// <remarks/>
+        public long KimlikNo {
+            get {
+                return this.kimlikNoField;
+            }
+            set {
+                this.kimlikNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int DogumGun {
+            get {
+                return this.dogumGunField;
+            }
+            set {
+                this.dogumGunField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int DogumAy {
+            get {
+                return this.dogumAyField;
+            }
+            set {
+                this.dogumAyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int DogumYil {
+            get {
+                return this.dogumYilField;
+            }
+            set {
+                this.dogumYilField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class BilesikKutukBilgileriSonucu {
         
         private CstBilesikKutukServisHataBilgisi hataBilgisiField;
         
-        private int adresNoField;
-        
-        private bool adresNoFieldSpecified;
-        
-        private System.Nullable<int> cSBMKimlikNoField;
-        
-        private CstBilesikKutukServisAdresTipi tipField;
-        
-        private bool tipFieldSpecified;
-        
-        private CstBilesikKutukServisIlKimlik ilField;
-        
-        private CstBilesikKutukServisAdresIl adresIlField;
-        
-        private CstBilesikKutukServisAdresIlce adresIlceField;
-        
-        private CstBilesikKutukServisMahalleKimlik mahalleField;
-        
-        private CstBilesikKutukServisAdresIl ilPTTKoduField;
-        
-        private CstBilesikKutukServisAdresIlce ilcePTTKoduField;
-        
-        private CstBilesikKutukServisMahalleKimlik mahallePTTKoduField;
-        
-        private string uAVTSField;
-        
-        private string foreignTownField;
-        
-        private string foreignCityField;
-        
-        private string foreignCountryField;
-        
-        private string foreignZipCodeField;
-        
-        private string disKapiNoField;
-        
-        private string icKapiNoField;
-        
-        private string tescilDurumField;
-        
-        private string tipKoduField;
-        
-        private System.Nullable<int> tipAyrimField;
-        
-        private CstBilesikKutukServisBilesenDurum durumField;
-        
-        private bool durumFieldSpecified;
-        
-        private string beyanField;
-        
-        private System.Nullable<System.DateTime> kisiAdresBeyanKayitTarihField;
-        
-        private string kisiAdresBeyanNotuField;
-        
-        private System.Nullable<int> halenMakamBilgisiNoField;
-        
-        private System.Nullable<int> halenMakamBilgisiCiltField;
-        
-        private string halenMakamBilgisiYasadigiYerField;
-        
-        private CstTCKimlikKoordinat koordinatBilgisiField;
-        
-        private string koordinatBelirlenenAdresField;
-        
-        private string koordinatNotuField;
+        private BilesikKutukBilgileri[] sorguSonucuField;
         
         /// <remarks/>
         public CstBilesikKutukServisHataBilgisi HataBilgisi {
@@ -237,61 +229,559 @@ namespace Kps.BilesikKutukServis {
         }
         
         /// <remarks/>
-        public int AdresNo {
+        public BilesikKutukBilgileri[] SorguSonucu {
             get {
-                return this.adresNoField;
+                return this.sorguSonucuField;
             }
             set {
-                this.adresNoField = value;
-                this.adresNoFieldSpecified = true;
+                this.sorguSonucuField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class BilesikKutukBilgileri {
+        
+        private CstBilesikKutukServisHataBilgisi hataBilgisiField;
+        
+        private CstBilesikKutukServisDoluBilesen[] doluBilesenlerField;
+        
+        private CstTCVatandasiKisiKutukleri tCVatandasiKisiKutukleriField;
+        
+        private CstMaviKartliKisiKutukleri maviKartliKisiKutukleriField;
+        
+        private CstYabanciKisiKutukleri yabanciKisiKutukleriField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisHataBilgisi HataBilgisi {
+            get {
+                return this.hataBilgisiField;
+            }
+            set {
+                this.hataBilgisiField = value;
             }
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AdresNoSpecified {
+        public CstBilesikKutukServisDoluBilesen[] DoluBilesenler {
             get {
-                return this.adresNoFieldSpecified;
+                return this.doluBilesenlerField;
             }
             set {
-                this.adresNoFieldSpecified = value;
+                this.doluBilesenlerField = value;
             }
         }
         
         /// <remarks/>
-        public System.Nullable<int> CSBMKimlikNo {
+        public CstTCVatandasiKisiKutukleri TCVatandasiKisiKutukleri {
             get {
-                return this.cSBMKimlikNoField;
+                return this.tCVatandasiKisiKutukleriField;
             }
             set {
-                this.cSBMKimlikNoField = value;
+                this.tCVatandasiKisiKutukleriField = value;
             }
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisAdresTipi Tip {
+        public CstMaviKartliKisiKutukleri MaviKartliKisiKutukleri {
             get {
-                return this.tipField;
+                return this.maviKartliKisiKutukleriField;
             }
             set {
-                this.tipField = value;
-                this.tipFieldSpecified = true;
+                this.maviKartliKisiKutukleriField = value;
             }
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TipSpecified {
+        public CstYabanciKisiKutukleri YabanciKisiKutukleri {
             get {
-                return this.tipFieldSpecified;
+                return this.yabanciKisiKutukleriField;
             }
             set {
-                this.tipFieldSpecified = value;
+                this.yabanciKisiKutukleriField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstTCVatandasiKisiKutukleri {
+        
+        private CstBilesikKutukServisTCKisiBilgisi kisiBilgisiField;
+        
+        private CstBilesikKutukServisNufusCuzdaniBilgisi nufusCuzdaniBilgisiField;
+        
+        private CstBilesikKutukServisTCKKBilgisi tCKKBilgisiField;
+        
+        private CstBilesikKutukServisTCKKFotografBilgisi tCKKFotografBilgisiField;
+        
+        private CstBilesikKutukServisGeciciKimlikBilgisi geciciKimlikBilgisiField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisTCKisiBilgisi KisiBilgisi {
+            get {
+                return this.kisiBilgisiField;
+            }
+            set {
+                this.kisiBilgisiField = value;
             }
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisIlKimlik Il {
+        public CstBilesikKutukServisNufusCuzdaniBilgisi NufusCuzdaniBilgisi {
+            get {
+                return this.nufusCuzdaniBilgisiField;
+            }
+            set {
+                this.nufusCuzdaniBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisTCKKBilgisi TCKKBilgisi {
+            get {
+                return this.tCKKBilgisiField;
+            }
+            set {
+                this.tCKKBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisTCKKFotografBilgisi TCKKFotografBilgisi {
+            get {
+                return this.tCKKFotografBilgisiField;
+            }
+            set {
+                this.tCKKFotografBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisGeciciKimlikBilgisi GeciciKimlikBilgisi {
+            get {
+                return this.geciciKimlikBilgisiField;
+            }
+            set {
+                this.geciciKimlikBilgisiField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstMaviKartliKisiKutukleri {
+        
+        private CstBilesikKutukServisKisiBilgisi kisiBilgisiField;
+        
+        private CstBilesikKutukServisMaviKartBilgisi maviKartBilgisiField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisKisiBilgisi KisiBilgisi {
+            get {
+                return this.kisiBilgisiField;
+            }
+            set {
+                this.kisiBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisMaviKartBilgisi MaviKartBilgisi {
+            get {
+                return this.maviKartBilgisiField;
+            }
+            set {
+                this.maviKartBilgisiField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstYabanciKisiKutukleri {
+        
+        private CstBilesikKutukServisKisiBilgisi kisiBilgisiField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisKisiBilgisi KisiBilgisi {
+            get {
+                return this.kisiBilgisiField;
+            }
+            set {
+                this.kisiBilgisiField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisTCKisiBilgisi {
+        
+        private CstBilesikKutukServisHataBilgisi hataBilgisiField;
+        
+        private System.Nullable<long> tCKimlikNoField;
+        
+        private System.Nullable<long> anneTCKimlikNoField;
+        
+        private CstBilesikKutukServisTemelBilgisi temelBilgisiField;
+        
+        private System.Nullable<int> dogumYerKodField;
+        
+        private CstBilesikKutukServisDurumBilgisi durumBilgisiField;
+        
+        private CstBilesikKutukServisKayitYeriBilgisi kayitYeriBilgisiField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisHataBilgisi HataBilgisi {
+            get {
+                return this.hataBilgisiField;
+            }
+            set {
+                this.hataBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Nullable<long> TCKimlikNo {
+            get {
+                return this.tCKimlikNoField;
+            }
+            set {
+                this.tCKimlikNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Nullable<long> AnneTCKimlikNo {
+            get {
+                return this.anneTCKimlikNoField;
+            }
+            set {
+                this.anneTCKimlikNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisTemelBilgisi TemelBilgisi {
+            get {
+                return this.temelBilgisiField;
+            }
+            set {
+                this.temelBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Nullable<int> DogumYerKod {
+            get {
+                return this.dogumYerKodField;
+            }
+            set {
+                this.dogumYerKodField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisDurumBilgisi DurumBilgisi {
+            get {
+                return this.durumBilgisiField;
+            }
+            set {
+                this.durumBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisKayitYeriBilgisi KayitYeriBilgisi {
+            get {
+                return this.kayitYeriBilgisiField;
+            }
+            set {
+                this.kayitYeriBilgisiField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisKisiBilgisi {
+        
+        private CstBilesikKutukServisHataBilgisi hataBilgisiField;
+        
+        private System.Nullable<long> kimlikNoField;
+        
+        private CstBilesikKutukServisTemelBilgisi temelBilgisiField;
+        
+        private CstBilesikKutukServisTarih dogumTarihField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisHataBilgisi HataBilgisi {
+            get {
+                return this.hataBilgisiField;
+            }
+            set {
+                this.hataBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Nullable<long> KimlikNo {
+            get {
+                return this.kimlikNoField;
+            }
+            set {
+                this.kimlikNoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisTemelBilgisi TemelBilgisi {
+            get {
+                return this.temelBilgisiField;
+            }
+            set {
+                this.temelBilgisiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisTarih DogumTarih {
+            get {
+                return this.dogumTarihField;
+            }
+            set {
+                this.dogumTarihField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisTemelBilgisi {
+        
+        private string adField;
+        
+        private string soyadField;
+        
+        private CstBilesikKutukServisTarih dogumTarihField;
+        
+        private CstBilesikKutukServisParametre cinsiyetField;
+        
+        private string anneAdField;
+        
+        private string babaAdField;
+        
+        private string dogumYerField;
+        
+        /// <remarks/>
+        public string Ad {
+            get {
+                return this.adField;
+            }
+            set {
+                this.adField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Soyad {
+            get {
+                return this.soyadField;
+            }
+            set {
+                this.soyadField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisTarih DogumTarih {
+            get {
+                return this.dogumTarihField;
+            }
+            set {
+                this.dogumTarihField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CstBilesikKutukServisParametre Cinsiyet {
+            get {
+                return this.cinsiyetField;
+            }
+            set {
+                this.cinsiyetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string AnneAd {
+            get {
+                return this.anneAdField;
+            }
+            set {
+                this.anneAdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string BabaAd {
+            get {
+                return this.babaAdField;
+            }
+            set {
+                this.babaAdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DogumYer {
+            get {
+                return this.dogumYerField;
+            }
+            set {
+                this.dogumYerField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisTarih {
+        
+        private System.Nullable<int> gunField;
+        
+        private System.Nullable<int> ayField;
+        
+        private System.Nullable<int> yilField;
+        
+        /// <remarks/>
+        public System.Nullable<int> Gun {
+            get {
+                return this.gunField;
+            }
+            set {
+                this.gunField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Nullable<int> Ay {
+            get {
+                return this.ayField;
+            }
+            set {
+                this.ayField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Nullable<int> Yil {
+            get {
+                return this.yilField;
+            }
+            set {
+                this.yilField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisParametre {
+        
+        private System.Nullable<int> kodField;
+        
+        private string aciklamaField;
+        
+        /// <remarks/>
+        public System.Nullable<int> Kod {
+            get {
+                return this.kodField;
+            }
+            set {
+                this.kodField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Aciklama {
+            get {
+                return this.aciklamaField;
+            }
+            set {
+                this.aciklamaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisDurumBilgisi {
+        
+        private CstBilesikKutukServisParametre medeniHalField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisParametre MedeniHal {
+            get {
+                return this.medeniHalField;
+            }
+            set {
+                this.medeniHalField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisKayitYeriBilgisi {
+        
+        private CstBilesikKutukServisParametre ilField;
+        
+        private CstBilesikKutukServisParametre ilceField;
+        
+        private CstBilesikKutukServisParametre ciltField;
+        
+        private System.Nullable<int> aileSiraNoField;
+        
+        private System.Nullable<int> bireySiraNoField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisParametre Il {
             get {
                 return this.ilField;
             }
@@ -301,275 +791,435 @@ namespace Kps.BilesikKutukServis {
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisAdresIl AdresIl {
+        public CstBilesikKutukServisParametre Ilce {
             get {
-                return this.adresIlField;
+                return this.ilceField;
             }
             set {
-                this.adresIlField = value;
+                this.ilceField = value;
             }
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisAdresIlce AdresIlce {
+        public CstBilesikKutukServisParametre Cilt {
             get {
-                return this.adresIlceField;
+                return this.ciltField;
             }
             set {
-                this.adresIlceField = value;
+                this.ciltField = value;
             }
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisMahalleKimlik Mahalle {
+        public System.Nullable<int> AileSiraNo {
             get {
-                return this.mahalleField;
+                return this.aileSiraNoField;
             }
             set {
-                this.mahalleField = value;
+                this.aileSiraNoField = value;
             }
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisAdresIl IlPTTKodu {
+        public System.Nullable<int> BireySiraNo {
             get {
-                return this.ilPTTKoduField;
+                return this.bireySiraNoField;
             }
             set {
-                this.ilPTTKoduField = value;
+                this.bireySiraNoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisNufusCuzdaniBilgisi {
+        
+        private CstBilesikKutukServisHataBilgisi hataBilgisiField;
+        
+        private System.Nullable<long> tCKimlikNoField;
+        
+        private string seriField;
+        
+        private System.Nullable<int> noField;
+        
+        private string adField;
+        
+        private string soyadField;
+        
+        private string anneAdField;
+        
+        private string babaAdField;
+        
+        private string dogumYerField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisHataBilgisi HataBilgisi {
+            get {
+                return this.hataBilgisiField;
+            }
+            set {
+                this.hataBilgisiField = value;
             }
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisAdresIlce IlcePTTKodu {
+        public System.Nullable<long> TCKimlikNo {
             get {
-                return this.ilcePTTKoduField;
+                return this.tCKimlikNoField;
             }
             set {
-                this.ilcePTTKoduField = value;
+                this.tCKimlikNoField = value;
             }
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisMahalleKimlik MahallePTTKodu {
+        public string Seri {
             get {
-                return this.mahallePTTKoduField;
+                return this.seriField;
             }
             set {
-                this.mahallePTTKoduField = value;
+                this.seriField = value;
             }
         }
         
         /// <remarks/>
-        public string UAVTS {
+        public System.Nullable<int> No {
             get {
-                return this.uAVTSField;
+                return this.noField;
             }
             set {
-                this.uAVTSField = value;
+                this.noField = value;
             }
         }
         
         /// <remarks/>
-        public string ForeignTown {
+        public string Ad {
             get {
-                return this.foreignTownField;
+                return this.adField;
             }
             set {
-                this.foreignTownField = value;
+                this.adField = value;
             }
         }
         
         /// <remarks/>
-        public string ForeignCity {
+        public string Soyad {
             get {
-                return this.foreignCityField;
+                return this.soyadField;
             }
             set {
-                this.foreignCityField = value;
+                this.soyadField = value;
             }
         }
         
         /// <remarks/>
-        public string ForeignCountry {
+        public string AnneAd {
             get {
-                return this.foreignCountryField;
+                return this.anneAdField;
             }
             set {
-                this.foreignCountryField = value;
+                this.anneAdField = value;
             }
         }
         
         /// <remarks/>
-        public string ForeignZipCode {
+        public string BabaAd {
             get {
-                return this.foreignZipCodeField;
+                return this.babaAdField;
             }
             set {
-                this.foreignZipCodeField = value;
+                this.babaAdField = value;
             }
         }
         
         /// <remarks/>
-        public string DisKapiNo {
+        public string DogumYer {
             get {
-                return this.disKapiNoField;
+                return this.dogumYerField;
             }
             set {
-                this.disKapiNoField = value;
+                this.dogumYerField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisTCKKBilgisi {
+        
+        private CstBilesikKutukServisHataBilgisi hataBilgisiField;
+        
+        private System.Nullable<long> tCKimlikNoField;
+        
+        private string seriNoField;
+        
+        private string adField;
+        
+        private string soyadField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisHataBilgisi HataBilgisi {
+            get {
+                return this.hataBilgisiField;
+            }
+            set {
+                this.hataBilgisiField = value;
             }
         }
         
         /// <remarks/>
-        public string IcKapiNo {
+        public System.Nullable<long> TCKimlikNo {
             get {
-                return this.icKapiNoField;
+                return this.tCKimlikNoField;
             }
             set {
-                this.icKapiNoField = value;
+                this.tCKimlikNoField = value;
             }
         }
         
         /// <remarks/>
-        public string TescilDurum {
+        public string SeriNo {
             get {
-                return this.tescilDurumField;
+                return this.seriNoField;
             }
             set {
-                this.tescilDurumField = value;
+                this.seriNoField = value;
             }
         }
         
         /// <remarks/>
-        public string TipKodu {
+        public string Ad {
             get {
-                return this.tipKoduField;
+                return this.adField;
             }
             set {
-                this.tipKoduField = value;
+                this.adField = value;
             }
         }
         
         /// <remarks/>
-        public System.Nullable<int> TipAyrim {
+        public string Soyad {
             get {
-                return this.tipAyrimField;
+                return this.soyadField;
             }
             set {
-                this.tipAyrimField = value;
+                this.soyadField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisTCKKFotografBilgisi {
+        
+        private CstBilesikKutukServisHataBilgisi hataBilgisiField;
+        
+        private byte[] fotografField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisHataBilgisi HataBilgisi {
+            get {
+                return this.hataBilgisiField;
+            }
+            set {
+                this.hataBilgisiField = value;
             }
         }
         
         /// <remarks/>
-        public CstBilesikKutukServisBilesenDurum Durum {
+        public byte[] Fotograf {
             get {
-                return this.durumField;
+                return this.fotografField;
             }
             set {
-                this.durumField = value;
-                this.durumFieldSpecified = true;
+                this.fotografField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisGeciciKimlikBilgisi {
+        
+        private CstBilesikKutukServisHataBilgisi hataBilgisiField;
+        
+        private System.Nullable<long> tCKimlikNoField;
+        
+        private string adField;
+        
+        private string soyadField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisHataBilgisi HataBilgisi {
+            get {
+                return this.hataBilgisiField;
+            }
+            set {
+                this.hataBilgisiField = value;
             }
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DurumSpecified {
+        public System.Nullable<long> TCKimlikNo {
             get {
-                return this.durumFieldSpecified;
+                return this.tCKimlikNoField;
             }
             set {
-                this.durumFieldSpecified = value;
+                this.tCKimlikNoField = value;
             }
         }
         
         /// <remarks/>
-        public string Beyan {
+        public string Ad {
             get {
-                return this.beyanField;
+                return this.adField;
             }
             set {
-                this.beyanField = value;
+                this.adField = value;
             }
         }
         
         /// <remarks/>
-        public System.Nullable<System.DateTime> KisiAdresBeyanKayitTarih {
+        public string Soyad {
             get {
-                return this.kisiAdresBeyanKayitTarihField;
+                return this.soyadField;
             }
             set {
-                this.kisiAdresBeyanKayitTarihField = value;
+                this.soyadField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model", IsNullable=true)]
+    public partial class CstBilesikKutukServisMaviKartBilgisi {
+        
+        private CstBilesikKutukServisHataBilgisi hataBilgisiField;
+        
+        private System.Nullable<long> kimlikNoField;
+        
+        private string seriField;
+        
+        private System.Nullable<int> noField;
+        
+        private string adField;
+        
+        private string soyadField;
+        
+        /// <remarks/>
+        public CstBilesikKutukServisHataBilgisi HataBilgisi {
+            get {
+                return this.hataBilgisiField;
+            }
+            set {
+                this.hataBilgisiField = value;
             }
         }
         
         /// <remarks/>
-        public string KisiAdresBeyanNotu {
+        public System.Nullable<long> KimlikNo {
             get {
-                return this.kisiAdresBeyanNotuField;
+                return this.kimlikNoField;
             }
             set {
-                this.kisiAdresBeyanNotuField = value;
+                this.kimlikNoField = value;
             }
         }
         
         /// <remarks/>
-        public System.Nullable<int> HalenMakamBilgisiNo {
+        public string Seri {
             get {
-                return this.halenMakamBilgisiNoField;
+                return this.seriField;
             }
             set {
-                this.halenMakamBilgisiNoField = value;
+                this.seriField = value;
             }
         }
         
         /// <remarks/>
-        public System.Nullable<int> HalenMakamBilgisiCilt {
+        public System.Nullable<int> No {
             get {
-                return this.halenMakamBilgisiCiltField;
+                return this.noField;
             }
             set {
-                this.halenMakamBilgisiCiltField = value;
+                this.noField = value;
             }
         }
         
         /// <remarks/>
-        public string HalenMakamBilgisiYasadigiYeri {
+        public string Ad {
             get {
-                return this.halenMakamBilgisiYasadigiYerField;
+                return this.adField;
             }
             set {
-                this.halenMakamBilgisiYasadigiYerField = value;
+                this.adField = value;
             }
         }
         
         /// <remarks/>
-        public CstTCKimlikKoordinat KoordinatBilgisi {
+        public string Soyad {
             get {
-                return this.koordinatBilgisiField;
+                return this.soyadField;
             }
             set {
-                this.koordinatBilgisiField = value;
+                this.soyadField = value;
             }
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://kpsv2.nvi.gov.tr/Services/Sorgulama/Model")]
+    public enum CstBilesikKutukServisDoluBilesen {
         
         /// <remarks/>
-        public string KoordinatBelirlenenAdres {
-            get {
-                return this.koordinatBelirlenenAdresField;
-            }
-            set {
-                this.koordinatBelirlenenAdresField = value;
-            }
-        }
+        TCKisiBilgisi,
         
         /// <remarks/>
-        public string KoordinatNotu {
-            get {
-                return this.koordinatNotuField;
-            }
-            set {
-                this.koordinatNotuField = value;
-            }
-        }
+        NufusCuzdaniBilgisi,
+        
+        /// <remarks/>
+        TCKKBilgisi,
+        
+        /// <remarks/>
+        TCKKFotoBilgisi,
+        
+        /// <remarks/>
+        TCKKGeciciKimlikBilgisi,
+        
+        /// <remarks/>
+        MaviKartliKisiBilgisi,
+        
+        /// <remarks/>
+        MaviKartBilgisi,
+        
+        /// <remarks/>
+        YabanciKisiBilgisi,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://kpsv2.nvi.gov.tr/WS", ConfigurationName="Kps.BilesikKutukServis.BilesikKutukSorgulaKimlikNoServis")]
+    public interface BilesikKutukSorgulaKimlikNoServis {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://kpsv2.nvi.gov.tr/WS/BilesikKutukSorgulaKimlikNoServis/Sorgula", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BilesikKutukBilgileriSonucu Sorgula(BilesikKutukSorgulaKimlikNoSorguKriteri[] kriterListesi);
     }
 }

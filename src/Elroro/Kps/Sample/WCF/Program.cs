@@ -14,6 +14,7 @@ using System.Text;
 using System.Reflection;
 using Elroro.Kps.Sample.WCF.Service;
 using Elroro.Kps.Sample.WCF.Utilities;
+using KPSConfiguration = Kps.KPSConfiguration;
 
 namespace Elroro.Kps.Sample.WCF
 {
