@@ -8,6 +8,7 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using Kps.BilesikKutukServis;
 using Microsoft.IdentityModel.Protocols.WSTrust;
 
@@ -38,6 +39,8 @@ namespace Kps.Stubs.Server
         {
             var host = new ServiceHost(service, new Uri(address));
             host.AddServiceEndpoint(contract, binding, "");
+            // Mono sends the reason of a plain FaultException only with exception details on.
+            host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
             host.Open();
             return host;
         }
