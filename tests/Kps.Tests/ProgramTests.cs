@@ -138,7 +138,7 @@ namespace Kps.Tests
             byte[] bytes = File.ReadAllBytes(Path.Combine(folder, "kps.ini"));
             byte[] expected = latin5.GetBytes("Ad=ŞÜKRÜ");
             Assert.Equal(new byte[] { 0x41, 0x64, 0x3D, 0xDE, 0xDC, 0x4B, 0x52, 0xDC }, expected);
-            Assert.Contains(Convert.ToBase64String(expected), Enumerable.Range(0, bytes.Length - expected.Length + 1).Select(i => Convert.ToBase64String(bytes, i, expected.Length)));
+            Assert.Contains(BitConverter.ToString(expected), BitConverter.ToString(bytes));
         }
     }
 }
