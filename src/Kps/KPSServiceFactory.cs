@@ -9,12 +9,15 @@ using Microsoft.IdentityModel.Protocols.WSTrust;
 namespace Kps
 {
     /// <summary>
-    /// Holds one cached token for the whole process, shared by every query.
+    /// Holds one cached token for the whole process, shared by every query with the same
+    /// credentials and endpoint.
     /// </summary>
     public class KPSServiceFactory
     {
         private static KPSServiceFactory instance = null;
         private SecurityToken token = null;
+        // Username, Password and EndPoint that the cached token was issued for.
+        private Tuple<string, string, string> tokenFor = null;
 
         public static KPSServiceFactory Instance
         {
@@ -34,10 +37,10 @@ namespace Kps
 
         public SecurityToken CreateToken()
         {
-            // A new token is issued only when none is cached or its ValidTo, compared in UTC, has
-            // passed. Otherwise every caller gets the same token, whatever credentials are now
-            // configured.
-            if (token == null || token.ValidTo <= DateTime.Now.ToUniversalTime())
+            // A new token is issued when none is cached, its ValidTo, compared in UTC, has passed,
+            // or the configured credentials or endpoint are not the ones it was issued for.
+            var requestFor = Tuple.Create(KPSConfiguration.Instance.Username, KPSConfiguration.Instance.Password, KPSConfiguration.Instance.EndPoint);
+            if (token == null || token.ValidTo <= DateTime.Now.ToUniversalTime() || !requestFor.Equals(tokenFor))
             {
                 WSTrustChannelFactory trustChannelFactory = new WSTrustChannelFactory("STSIssuerService");
                 trustChannelFactory.TrustVersion = TrustVersion.WSTrust13;
@@ -49,7 +52,17 @@ namespace Kps
                 // different service.
                 request.AppliesTo = new EndpointAddress(KPSConfiguration.Instance.EndPoint);                
                 RequestSecurityTokenResponse response;
-                token = trustChannel.Issue(request, out response);
+                try
+                {
+                    token = trustChannel.Issue(request, out response);
+                    tokenFor = requestFor;
+                    trustChannelFactory.Close();
+                }
+                catch
+                {
+                    trustChannelFactory.Abort();
+                    throw;
+                }
             }
             return token;
         }

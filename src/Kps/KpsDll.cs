@@ -113,7 +113,7 @@ namespace Kps
 
         /// <summary>
         /// COM entry point. It stores the credentials and the querying ID number in the shared
-        /// KPSConfiguration, pins the endpoint, clears the main result fields and runs the query.
+        /// KPSConfiguration, pins the endpoint, clears the result fields it fills and runs the query.
         /// Token, transport and fault errors are not caught here and reach the caller as
         /// exceptions. HataKodu and HataMesaji only carry errors the service reports inside its
         /// response.
@@ -121,9 +121,8 @@ namespace Kps
         public void KisiSorgula(String LoginUser, String LoginPass, Int64 SorgulanacakTCKimlikNo, Int32 DGun, Int32 DAy, Int32 DYil, Int64 SorgulayanTCKimlikNo)
         {
             // Sorgulayan is handed to KPSSorgulayanHeaderEndpointBehavior when the channel is
-            // built. Username and Password are read only when KPSServiceFactory has to issue a new
-            // token. A token cached by an earlier call is reused until it expires, so credentials
-            // passed here take effect only at the next issue.
+            // built. Username and Password are read when KPSServiceFactory checks its cached token,
+            // which an earlier call gets back only with these same credentials, until it expires.
             KPSConfiguration.Instance.Sorgulayan = SorgulayanTCKimlikNo.ToString();            
             KPSConfiguration.Instance.Username = LoginUser;
             KPSConfiguration.Instance.Password = LoginPass;
@@ -144,6 +143,20 @@ namespace Kps
             BabaAd = "";
             DogumYer = "";
             SeriNo = "";
+            AnneTCKimlikNo = 0;
+            Cinsiyet = "";
+            MedeniHal = "";
+            CuzdanSeri = "";
+            CuzdanNo = "";
+            KimlikIlKod = "";
+            KimlikIl = "";
+            KimlikIlceKod = "";
+            KimlikIlce = "";
+            Cilt = "";
+            AileSiraNo = "";
+            BireySiraNo = "";
+            DogumYerKod = "";
+            Fotograf = null;
             BilesikKisiSorgula(SorgulanacakTCKimlikNo, DGun, DAy, DYil);
         }
                          
@@ -174,8 +187,9 @@ namespace Kps
             // Endpoint behaviors are applied when a channel is built, so this must be added before
             // CreateChannelWithIssuedToken.
             factory.Endpoint.Behaviors.Add(new KPSSorgulayanHeaderEndpointBehavior(KPSConfiguration.Instance.Sorgulayan));
-            // The token comes from the shared factory and is reused until its ValidTo passes. This
-            // saves a round trip to the token service on most calls.
+            // The token comes from the shared factory and is reused until its ValidTo passes, while
+            // the credentials and endpoint stay the same. This saves a round trip to the token
+            // service on most calls.
             var client = factory.CreateChannelWithIssuedToken(KPSServiceFactory.Instance.CreateToken());
             // Exactly one criterion is sent, which is why only SorguSonucu[0] is read from the
             // result.
@@ -190,7 +204,17 @@ namespace Kps
 
             // Errors the service reports come back inside the response and are mapped below.
             // Communication failures throw from this call instead.
-            BilesikKutukBilgileriSonucu Response = client.Sorgula(Args.ToArray());
+            BilesikKutukBilgileriSonucu Response;
+            try
+            {
+                Response = client.Sorgula(Args.ToArray());
+                factory.Close();
+            }
+            catch
+            {
+                factory.Abort();
+                throw;
+            }
             if (Response!=null)
             {
                 // Checks run outside in: the response's own error, then whether any result came
@@ -585,7 +609,7 @@ namespace Kps
                         }
                         if (HataMesaji == "")
                         {
-                            HataMesaji = Response.SorguSonucu[0].HataBilgisi.Aciklama;
+                            HataMesaji = "Bilinmeyen bir hata oluştu";
                         }
                     }
                 }                

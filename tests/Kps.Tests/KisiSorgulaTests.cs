@@ -42,6 +42,14 @@ namespace Kps.Tests
             Assert.Equal(new[] { "6", "ANKARA", "1231", "ÇANKAYA", "45", "112", "3" },
                 new[] { kps.KimlikIlKod, kps.KimlikIl, kps.KimlikIlceKod, kps.KimlikIlce, kps.Cilt, kps.AileSiraNo, kps.BireySiraNo });
             Assert.Equal(768, kps.Fotograf.Length);
+
+            // The same object then queries a foreigner, whose record has none of those parts.
+            kps.KisiSorgula("kullanici", "sifre", 99000000018, 7, 10, 1988, 12345678901);
+            Assert.Equal("ANNA", kps.Ad);
+            Assert.Equal(0, kps.AnneTCKimlikNo);
+            Assert.Equal(new[] { "", "", "", "", "", "", "", "", "", "", "", "" },
+                new[] { kps.Cinsiyet, kps.MedeniHal, kps.CuzdanSeri, kps.CuzdanNo, kps.DogumYerKod, kps.KimlikIlKod, kps.KimlikIl, kps.KimlikIlceKod, kps.KimlikIlce, kps.Cilt, kps.AileSiraNo, kps.BireySiraNo });
+            Assert.Null(kps.Fotograf);
         }
 
         [Fact]
@@ -100,14 +108,12 @@ namespace Kps.Tests
         }
 
         [Fact]
-        public void CachedTokenIsReusedWhateverCredentialsComeLater()
+        public void OtherCredentialsGetTheirOwnToken()
         {
             Sorgula(10000000146, 5, 3, 1980);
             var kps = new KpsDll();
-            // The token service refuses an empty user name, so this works only with the cached token.
-            kps.KisiSorgula("", "", 10000000146, 5, 3, 1980, 12345678901);
-            Assert.Equal(0, kps.HataKodu);
-            Assert.Equal("AYŞE", kps.Ad);
+            // The token service refuses an empty user name; the token cached for "kullanici" must not stand in for it.
+            Assert.ThrowsAny<FaultException>(() => kps.KisiSorgula("", "", 10000000146, 5, 3, 1980, 12345678901));
         }
 
         [Fact]
