@@ -53,16 +53,16 @@ namespace Elroro.Kps.Sample.WCF
       }
       else
       {
-        string value1 = args[0].Trim();
-        string value2 = args[1].Trim();
-        string value3 = args[2].Trim();
-        // value4 selects the registry-record type and defaults to "0". It is read only when
-        // exactly four arguments are given; with five or more it stays "0".
-        string value4 = "0";
-        if (args.Length == 4) value4 = args[3].Trim();
+        string username = args[0].Trim();
+        string password = args[1].Trim();
+        string mode = args[2].Trim();
+        // The registry-record type defaults to "0". It is read only when exactly four arguments
+        // are given; with five or more it stays "0".
+        string recordType = "0";
+        if (args.Length == 4) recordType = args[3].Trim();
         // Whitespace-only arguments were trimmed to empty above, so they are rejected here as
         // well.
-        if (value1 == string.Empty || value2 == string.Empty || value3 == string.Empty)
+        if (username == string.Empty || password == string.Empty || mode == string.Empty)
         {
           inif.AppendLine("[hata]");
           inif.AppendLine("hata=alanlar bos gecilemez.");
@@ -71,8 +71,8 @@ namespace Elroro.Kps.Sample.WCF
         {
           // Credentials and endpoint go into the shared KPSConfiguration.Instance, which must be
           // filled before KPSServiceFactory.Create is called below.
-          KPSConfiguration.Instance.Username = value1;
-          KPSConfiguration.Instance.Password = value2;
+          KPSConfiguration.Instance.Username = username;
+          KPSConfiguration.Instance.Password = password;
           KPSConfiguration.Instance.EndPoint = "https://kps.nvi.gov.tr/Elroro.KPS.Web.SI/KPS.asmx";
           // Every service call, parse and XML file write inside this block is caught by the
           // handler below, which turns the exception message into the [hata] section.
@@ -82,7 +82,7 @@ namespace Elroro.Kps.Sample.WCF
             IlBilgisi[] ils;
             // Mode names are compared case-sensitively, so "Iller" falls through to the
             // citizen-number branch and fails to parse as a number.
-            if (value3 == "iller"){
+            if (mode == "iller"){
               inif.AppendLine("[tList]");
               inif.AppendLine("ltp=iller");
               ils = client.IlListesiGetir(); // il dizisi
@@ -108,7 +108,7 @@ namespace Elroro.Kps.Sample.WCF
               }
               else inif.AppendLine("lcnt=NULL");
             }
-            else if (value3 == "ilceler"){
+            else if (mode == "ilceler"){
               inif.AppendLine("[tList]");
               inif.AppendLine("ltp=ilceler");
               // Fetches every district in one call; each row carries its province code IlKod
@@ -129,7 +129,7 @@ namespace Elroro.Kps.Sample.WCF
               }
               else inif.AppendLine("lcnt=NULL");
             }
-            else if (value3 == "ililce")
+            else if (mode == "ililce")
             {
               // Gets the province list and then makes one IleBagliIlceListesiGetir call per
               // province, N+1 service calls for N provinces. All districts are collected into
@@ -171,25 +171,25 @@ namespace Elroro.Kps.Sample.WCF
               // built for the single citizen number.
               TCKimlikNoG[] tckno = new TCKimlikNoG[1];
               NKOTCKimlikNoG[] tcknko = new NKOTCKimlikNoG[1];
-              TCKimlikNoG temp = new TCKimlikNoG();
-              NKOTCKimlikNoG temp2 = new NKOTCKimlikNoG();
+              TCKimlikNoG kimlikNoG = new TCKimlikNoG();
+              NKOTCKimlikNoG nkoKimlikNoG = new NKOTCKimlikNoG();
               // long.Parse throws on non-numeric text, including a misspelled mode name. The catch
               // below reports that exception's message as the error.
-              temp.TCKimlikNo = long.Parse(value3);
-              tckno[0] = temp;
+              kimlikNoG.TCKimlikNo = long.Parse(mode);
+              tckno[0] = kimlikNoG;
               // Maps the fourth argument to a record type. "1" gives KisiKayitOrnegi and "2" gives
               // NufusAileKayitOrnegi. "0", a missing argument or any other value gives
               // AileKayitOrnegi.
-              if (value4 == "0") temp2.NKOTipi = NufusKayitOrnegiTipi.AileKayitOrnegi;
-              else if (value4 == "1") temp2.NKOTipi = NufusKayitOrnegiTipi.KisiKayitOrnegi;
-              else if (value4 == "2") temp2.NKOTipi = NufusKayitOrnegiTipi.NufusAileKayitOrnegi;
-              else temp2.NKOTipi = NufusKayitOrnegiTipi.AileKayitOrnegi;
-              temp2.TCKimlikNo = long.Parse(value3);
+              if (recordType == "0") nkoKimlikNoG.NKOTipi = NufusKayitOrnegiTipi.AileKayitOrnegi;
+              else if (recordType == "1") nkoKimlikNoG.NKOTipi = NufusKayitOrnegiTipi.KisiKayitOrnegi;
+              else if (recordType == "2") nkoKimlikNoG.NKOTipi = NufusKayitOrnegiTipi.NufusAileKayitOrnegi;
+              else nkoKimlikNoG.NKOTipi = NufusKayitOrnegiTipi.AileKayitOrnegi;
+              nkoKimlikNoG.TCKimlikNo = long.Parse(mode);
               // Vukuatli and EskiEsListele are set to 1 on every request; no argument changes
               // them.
-              temp2.Vukuatli = 1;
-              temp2.EskiEsListele = 1;
-              tcknko[0] = temp2;
+              nkoKimlikNoG.Vukuatli = 1;
+              nkoKimlikNoG.EskiEsListele = 1;
+              tcknko[0] = nkoKimlikNoG;
 
               // temel bilgileri
               KisiBilgisiC[] tblBilgi = client.TCKimlikNodanKisiBilgisiSorgula(tckno);
@@ -216,8 +216,8 @@ namespace Elroro.Kps.Sample.WCF
                 inif.AppendLine("BabaAd="+tblBilgi[0].TemelBilgisi.BabaAd);
                 inif.AppendLine("BabaSoyad="+tblBilgi[0].TemelBilgisi.BabaSoyad);
                 inif.AppendLine("Cinsiyet=" + tblBilgi[0].TemelBilgisi.Cinsiyet.ToString());
-                inif.AppendLine("DogumTarih.Gun=" + ((int)tblBilgi[0].TemelBilgisi.DogumTarih.Gun).ToString());
-                inif.AppendLine("DogumTarih.Ay=" + ((int)tblBilgi[0].TemelBilgisi.DogumTarih.Ay).ToString());
+                inif.AppendLine("DogumTarih.Gun=" + tblBilgi[0].TemelBilgisi.DogumTarih.Gun.ToString());
+                inif.AppendLine("DogumTarih.Ay=" + tblBilgi[0].TemelBilgisi.DogumTarih.Ay.ToString());
                 inif.AppendLine("DogumTarih.Yil=" + tblBilgi[0].TemelBilgisi.DogumTarih.Yil.ToString());
                 inif.AppendLine("DogumYer="+tblBilgi[0].TemelBilgisi.DogumYer);
                 inif.AppendLine("KizlikSoyad="+tblBilgi[0].TemelBilgisi.KizlikSoyad);
